@@ -34,15 +34,12 @@ namespace Evrerel.Core.Models
             FilePath = filePath;
             FileName = fileName;
             FileExtension = ext;
-            // This value is overwritten below, so the expireTime argument has no effect.
-            ExpireTime = expireTime;
+            // A null expireTime gives seven days after creation.
+            ExpireTime = expireTime ?? DateTimeOffset.Now.AddDays(7);
             CreateUser = createUserId;
             OriginalName = originalFileName;
 
             Status = 0;
-            // Records made with this constructor always expire seven days after creation, whatever
-            // expireTime was passed.
-            ExpireTime = DateTimeOffset.Now.AddDays(7);
         }
 
         [Required(ErrorMessage ="FormId不能为空")]

@@ -85,13 +85,11 @@ namespace Evrerel.Core.Models
         {
             get
             {
-                // Stays null when the guard fails; only a parse failure yields an empty array.
+                // Stays null when FlowTypes is null; only a parse failure yields an empty array.
                 string[] c = null;
                 try
                 {
-                    // The guard tests Company rather than FlowTypes, so a null FlowTypes reaches
-                    // Parse and the catch returns an empty array.
-                    if (Company != null)
+                    if (FlowTypes != null)
                     {
                         var tt = System.Text.Json.Nodes.JsonNode.Parse(FlowTypes);
                         c = System.Text.Json.JsonSerializer.Deserialize<string[]>(tt);
@@ -117,13 +115,11 @@ namespace Evrerel.Core.Models
         {
             get
             {
-                // Null is returned only when Company is null; a failed parse gives an empty array.
+                // Null is returned only when MultiLanguages is null; a failed parse gives an empty array.
                 string[] c = null;
                 try
                 {
-                    // This guard also checks Company; a null MultiLanguages falls through to the
-                    // catch and yields an empty array.
-                    if (Company != null)
+                    if (MultiLanguages != null)
                     {
                         var tt = System.Text.Json.Nodes.JsonNode.Parse(MultiLanguages);
                         c = System.Text.Json.JsonSerializer.Deserialize<string[]>(tt);
